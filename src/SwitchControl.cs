@@ -1,0 +1,9 @@
+namespace BBCiPlayerTV
+{
+    public enum SwitchControl
+    {
+        NoSwitches,
+        OneSwitch,
+        TwoSwitches
+    }
+}
